@@ -137,7 +137,7 @@ namespace Brimeto.Ssi.DriverProxy.Common.Bridge
             }
             catch (Exception e)
             {
-                _sensorBase.ErrorLog("EventHandler<" + typeof(TEventArgs1).FullName + ">", e, "{typeof(TEventArgs).FullName}");
+                _sensorBase.ErrorLog("EventHandler<" + typeof(TEventArgs1).FullName + ">", e, $"{typeof(TEventArgs1).FullName}");
             }
         }
 
@@ -200,7 +200,7 @@ namespace Brimeto.Ssi.DriverProxy.Common.Bridge
             }
             catch (Exception e)
             {
-                _sensorBase.ErrorLog("EventHandler<" + typeof(TEventArgs2).FullName + ">", e, "{typeof(TEventArgs).FullName}");
+                _sensorBase.ErrorLog("EventHandler<" + typeof(TEventArgs2).FullName + ">", e, $"{typeof(TEventArgs2).FullName}");
             }
         }
 

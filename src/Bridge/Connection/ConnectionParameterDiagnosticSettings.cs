@@ -17,7 +17,7 @@ namespace Brimeto.Ssi.DriverProxy.Common.Bridge.Connection
         public void UpdateFromProxy()
         {}
 
-        public ConnectionParameterType Type { get { return ConnectionParameterType.CPT_Diagnostic; } }
+        public ConnectionParameterType Type { get { return ConnectionParameterType.DiagnosticSettings; } }
         public void Set(string parameter, object value)
         {
             // Values reach the driver as text through ToString, so a null value throws here.

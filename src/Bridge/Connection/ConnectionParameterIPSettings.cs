@@ -10,7 +10,7 @@ namespace Brimeto.Ssi.DriverProxy.Common.Bridge.Connection
     class ConnectionParameterIPSettings : DriverCommon.Connection.ConnectionParameterIPSettings, IProxyObjectHolder<IConnectionParameterProxy>
     {
         private ICommunicator _communicator;
-        private CommunicatorProxy _communicatorProxy;
+        private ICommunicatorProxy _communicatorProxy;
 
         public IConnectionParameterProxy ProxyObject { get; private set; }
  
@@ -28,7 +28,7 @@ namespace Brimeto.Ssi.DriverProxy.Common.Bridge.Connection
                 _communicator = value;
 
                 // A new proxy is built on every assignment and replaces the one the driver held.
-                _communicatorProxy = new CommunicatorProxy(_communicator);
+                _communicatorProxy = _communicator is ITCPCommunicator tc ? new TCPCommunicatorProxy(tc) : new CommunicatorProxy(_communicator);
                 AsConnectionParameterIPSettingsProxy(ProxyObject).setCommunicator(_communicatorProxy);
             }
         }

@@ -12,11 +12,11 @@ class ConnectionStateMap : MappingTable<ConnectionStateMap, TX.ConnectionState, 
 {
     protected override void Fill()
     {
-        Add(TX.ConnectionState.CONNECTED,    PX.ConnectionStateProxy.CS_CONNECTED);
-        Add(TX.ConnectionState.CONNECTING,   PX.ConnectionStateProxy.CS_CONNECTING);
-        Add(TX.ConnectionState.DISCONNECTED, PX.ConnectionStateProxy.CS_DISCONNECTED);
-        Add(TX.ConnectionState.DISCONNECTING,PX.ConnectionStateProxy.CS_DISCONNECTING);
-        Add(TX.ConnectionState.LINKDOWN,     PX.ConnectionStateProxy.CS_LINKDOWN);
+        Add(TX.ConnectionState.Connected,    PX.ConnectionStateProxy.CS_CONNECTED);
+        Add(TX.ConnectionState.Connecting,   PX.ConnectionStateProxy.CS_CONNECTING);
+        Add(TX.ConnectionState.Disconnected, PX.ConnectionStateProxy.CS_DISCONNECTED);
+        Add(TX.ConnectionState.Disconnecting,PX.ConnectionStateProxy.CS_DISCONNECTING);
+        Add(TX.ConnectionState.LinkDown,     PX.ConnectionStateProxy.CS_LINKDOWN);
     }
     /// <summary>
     /// The driver side has one more state than the host, so that extra value is folded into an

@@ -6,7 +6,7 @@ namespace Brimeto.Ssi.DriverProxy.Common.Windows.Bridge
     /// <summary>
     /// Windows driver base class that loads a native driver library by its name.
     /// </summary>
-    public abstract class ProxyDriver : Common.Bridge.ProxyDriver
+    public abstract class ProxyDriver : Common.ProxyDriver
     {
         private readonly IApplicationLicenseProxy _applicationLicenseProxy;
 

@@ -38,14 +38,13 @@ namespace Brimeto.Ssi.DriverProxy.Common.Bridge.Features.Calibration
         }
 
         /// <summary>
-        /// A state change resets progress. Finished and Confirmed mean 100, and every other state
-        /// means 0, until progress updates arrive.
+        /// A state change resets progress. Complete means 100, and every other state means 0,
+        /// until progress updates arrive.
         /// </summary>
         private void HandlecalibrationStateChange(CalibrationState calibrationState)
         {
             this._lastCalibrationState = calibrationState;
-            this._lastProgress = (calibrationState == CalibrationState.CS_Finished ||
-                                  calibrationState == CalibrationState.CS_Confirmed)
+            this._lastProgress = calibrationState == CalibrationState.Complete
                 ? 100
                 : 0;
             this.EventInvokeQueue?.Enqueue(new CalibrationStateChangedEventArgs(this._lastCalibrationState, this._lastProgress));

@@ -1,7 +1,6 @@
 namespace Brimeto.Ssi.DriverProxy.Common.Bridge.Features.Calibration
 {
     using System;
-    using Integration;
     using Brimeto.Ssi.DriverCommon;
     using Brimeto.Ssi.DriverProxy.Common.Wrapper;
     using Brimeto.Ssi.Interfaces.Calibration;

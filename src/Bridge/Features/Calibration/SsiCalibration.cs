@@ -27,7 +27,7 @@ namespace Brimeto.Ssi.DriverProxy.Common.Bridge.Features.Calibration
                 // Looks the calibration interface up again from the sensor to reach
                 // MapCalibrationType, which is protected; the cast expects that interface to be
                 // this class.
-                CalibrationType calibrationType = ((SsiCalibration)EventInvokeQueue.Sensor.GetInterface<ISsiCalibration>(InterfaceType.Calibration)).MapCalibrationType(calibrationTypeEvent.getCalibrationType());
+                CalibrationType calibrationType = ((SsiCalibration)EventInvokeQueue.Sensor.GetInterface<ISsiCalibration>()).MapCalibrationType(calibrationTypeEvent.getCalibrationType());
                 // Enqueued rather than invoked directly, unlike the step listener.
                 EventInvokeQueue.Enqueue(new CalibrationTypeEventArgs(calibrationType));
             }
@@ -59,7 +59,7 @@ namespace Brimeto.Ssi.DriverProxy.Common.Bridge.Features.Calibration
         {
             _proxySensor = proxySensor;
             // Creation fails unless the sensor is connected at that moment.
-            if (_proxySensor.ConnectionState != Connection.ConnectionState.Connected)
+            if (_proxySensor.ConnectionState != Ssi.Connection.ConnectionState.Connected)
             {
                 throw new NotConnectedException();
             }
@@ -89,7 +89,7 @@ namespace Brimeto.Ssi.DriverProxy.Common.Bridge.Features.Calibration
             get
             {
                 // Connection is checked on every read, even when the list is already cached.
-                if (_proxySensor.ConnectionState != Connection.ConnectionState.Connected)
+                if (_proxySensor.ConnectionState != Ssi.Connection.ConnectionState.Connected)
                 {
                     throw new NotConnectedException();
                 }

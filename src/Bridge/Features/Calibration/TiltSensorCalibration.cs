@@ -34,7 +34,7 @@ namespace Brimeto.Ssi.DriverProxy.Common.Bridge.Features.Calibration
             _stepMapper = new StepMapper(proxySensor);
 
             // Step1Calibrate is the first automatic step, or null when the driver reports none.
-            Step1Calibrate = Steps.FirstOrDefault(step => step.Type == CalibrationStepType.CST_Automatic) as ICalibrationStepAutomatic;
+            Step1Calibrate = Steps.FirstOrDefault(step => step.Type == CalibrationStepType.Automatic) as ICalibrationStepAutomatic;
 
             // Register a ListenerBridgeContainer
             _calibrationStepChangedListenerBridgeContainer = new ListenerBridgeContainer<CalibrationStepChangedEventArgs, CalibrationStepChangedListener>(

@@ -27,16 +27,13 @@ namespace Brimeto.Ssi.DriverProxy.Common.Bridge.Features.Subscriptions
       _map = map;
     }
 
-    /// <summary>
-    /// This overload never assigns _interface, so every query method on an instance built here
-    /// dereferences a null field.
-    /// </summary>
     public SsiSubscriptions( ProxySensor proxySensor, ISsiInterfaceProxy ssiInterfaceProxy )
     {
       _proxySensor = proxySensor;
       if (this._proxySensor.ConnectionState != ConnectionState.Connected)
         throw new NotConnectedException();
       this.ssiInterfaceProxy = ssiInterfaceProxy;
+      _interface = ISsiSubscriptionsProxy.getSsiSubscriptions( ssiInterfaceProxy );
       _map = MappingTable<SubscriptionTypeMap, SubscriptionType, SubscriptionTypeProxy>.Map;
     }
 
@@ -83,11 +80,16 @@ namespace Brimeto.Ssi.DriverProxy.Common.Bridge.Features.Subscriptions
 
     public class SubscriptionTypeMap : MappingTable<SubscriptionTypeMap, SubscriptionType, SubscriptionTypeProxy>
     {
-      /// <summary>
-      /// Empty here, so the table only holds what the base class or a caller-supplied map provides.
-      /// </summary>
       protected override void Fill()
       {
+        Add( SubscriptionType.xFill, SubscriptionTypeProxy.SubscriptionType_xFill );
+        Add( SubscriptionType.RTX, SubscriptionTypeProxy.SubscriptionType_RTX );
+        Add( SubscriptionType.RTXFast, SubscriptionTypeProxy.SubscriptionType_RTXFast );
+        Add( SubscriptionType.RangePointRTX, SubscriptionTypeProxy.SubscriptionType_RangePointRTX );
+        Add( SubscriptionType.ViewPointRTX, SubscriptionTypeProxy.SubscriptionType_ViewPointRTX );
+        Add( SubscriptionType.FieldPointRTX, SubscriptionTypeProxy.SubscriptionType_FieldPointRTX );
+        Add( SubscriptionType.PPP, SubscriptionTypeProxy.SubscriptionType_PPP );
+        Add( SubscriptionType.Instrument, SubscriptionTypeProxy.SubscriptionType_Instrument );
       }
     }
   }

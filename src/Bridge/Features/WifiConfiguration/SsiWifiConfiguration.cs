@@ -92,7 +92,7 @@ namespace Brimeto.Ssi.DriverProxy.Common.Bridge.Features.WifiConfiguration
                         CountryCodeMap.Map.MapValueToKey(restrictionsProxy.getCountryCode()),
                         restrictionsProxy.getIndoorOnly(),
                         restrictionsProxy.getUseDFS60s(),
-                        restrictionsProxy.getUseDFS60s());
+                        restrictionsProxy.getUseDFS600s());
                 case WifiParameterTypeProxy.WPT_Encryption:
                     IWifiParameterEncryptionProxy wifiParameterEncryptionProxy =
                         IWifiParameterProxy.getWifiParameterEncryption(wifiParameterProxy);
@@ -148,6 +148,7 @@ namespace Brimeto.Ssi.DriverProxy.Common.Bridge.Features.WifiConfiguration
                     restrictionsProxy.setCountryCode(CountryCodeMap.Map.MapKeyToValue(restrictions.CountryCode));
                     restrictionsProxy.setIndoorOnly(restrictions.IndoorOnly);
                     restrictionsProxy.setUseDFS60s(restrictions.UseDFS60s);
+                    restrictionsProxy.setUseDFS600s(restrictions.UseDFS600s);
 
                     break;
                 case WifiParameterTypeProxy.WPT_Encryption:

@@ -1,0 +1,84 @@
+namespace Brimeto.Ssi.DriverProxy.Common.Wrapper {
+
+using System;
+using System.Runtime.InteropServices;
+
+/// <summary>
+/// USB settings: product and vendor ID of the device. Through the external settings it also
+/// carries the communicator, so disposal runs through three levels.
+/// </summary>
+public class IConnectionParameterUSBSettingsProxy : IConnectionParameterExternalSettingsProxy {
+  private HandleRef swigCPtr;
+
+  public IConnectionParameterUSBSettingsProxy(IntPtr cPtr, bool cMemoryOwn) : base(BrimetoSsiCommonPINVOKE.IConnectionParameterUSBSettingsProxy_SWIGUpcast(cPtr), cMemoryOwn) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  public static HandleRef getCPtr(IConnectionParameterUSBSettingsProxy obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  ~IConnectionParameterUSBSettingsProxy() {
+    Dispose();
+  }
+
+  /// <summary>
+  /// Disposal runs this class, then the external settings, then the root. Only this level deletes
+  /// when the wrapper owns the object, because it clears the flag first.
+  /// </summary>
+  public override void Dispose() {
+    lock(this) {
+      if(swigCPtr.Handle != IntPtr.Zero) {
+        if(swigCMemOwn) {
+          swigCMemOwn = false;
+          BrimetoSsiCommonPINVOKE.delete_IConnectionParameterUSBSettingsProxy(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      GC.SuppressFinalize(this);
+      base.Dispose();
+    }
+  }
+
+  public override bool Equals(object obj) {
+    bool equal = false;
+    if (obj is IConnectionParameterUSBSettingsProxy)
+      equal = (((IConnectionParameterUSBSettingsProxy)obj).swigCPtr.Handle.ToInt64() == this.swigCPtr.Handle.ToInt64());
+    return equal;
+  }
+
+  public override int GetHashCode() {
+    return (int)this.swigCPtr.Handle.ToInt64();
+  }
+
+  public override ConnectionParameterTypeProxy getConnectionParameterType() {
+    ConnectionParameterTypeProxy ret = (ConnectionParameterTypeProxy)BrimetoSsiCommonPINVOKE.IConnectionParameterUSBSettingsProxy_getConnectionParameterType(swigCPtr);
+    if (BrimetoSsiCommonPINVOKE.SWIGPendingException.Pending) throw BrimetoSsiCommonPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public virtual int getProductId() {
+    int ret = BrimetoSsiCommonPINVOKE.IConnectionParameterUSBSettingsProxy_getProductId(swigCPtr);
+    if (BrimetoSsiCommonPINVOKE.SWIGPendingException.Pending) throw BrimetoSsiCommonPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public virtual void setProductId(int productId) {
+    BrimetoSsiCommonPINVOKE.IConnectionParameterUSBSettingsProxy_setProductId(swigCPtr, productId);
+    if (BrimetoSsiCommonPINVOKE.SWIGPendingException.Pending) throw BrimetoSsiCommonPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public virtual int getVendorId() {
+    int ret = BrimetoSsiCommonPINVOKE.IConnectionParameterUSBSettingsProxy_getVendorId(swigCPtr);
+    if (BrimetoSsiCommonPINVOKE.SWIGPendingException.Pending) throw BrimetoSsiCommonPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public virtual void setVendorId(int vendorId) {
+    BrimetoSsiCommonPINVOKE.IConnectionParameterUSBSettingsProxy_setVendorId(swigCPtr, vendorId);
+    if (BrimetoSsiCommonPINVOKE.SWIGPendingException.Pending) throw BrimetoSsiCommonPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+}
+
+}
