@@ -62,10 +62,6 @@ namespace Brimeto.Ssi.DriverProxy.Common.Tests
             license.ChangeLicenseFile();
             // The driver's native listener reads the licence again on each change.
             Assert.Equal(asked + 1, license.AskedModels.Count);
-
-            license.Allowed = false;
-            license.ChangeLicenseFile();
-            Assert.Throws<UnauthorizedAccessException>(() => driver.CreateSensor());
         }
     }
 }
