@@ -50,14 +50,18 @@ namespace Brimeto.Ssi.DriverProxy.Common.Tests
         public TestSensor(IDriverProxy driverProxy) : base(driverProxy)
         {
         }
+
+        public ISensorProxy NativeSensor => _sensorProxy;
     }
 
     public static class Simulated
     {
-        /// <summary>A sensor of a freshly loaded driver, connected natively over TCP.</summary>
-        public static TestSensor ConnectedSensor()
+        /// <summary>A sensor of a freshly loaded driver, connected.</summary>
+        public static TestSensor ConnectedSensor() => Connect(new TestDriver(new TestLicense()).CreateSensor());
+
+        /// <summary>Connects the sensor natively over TCP.</summary>
+        public static T Connect<T>(T sensor) where T : ProxySensor
         {
-            TestSensor sensor = new TestDriver(new TestLicense()).CreateSensor();
             var ip = (ConnectionParameterIPSettings)sensor.CreateConnectionParameter(ConnectionParameterType.IPSettings);
             ip.Host = "127.0.0.1";
             ip.Port = 5000;
