@@ -60,7 +60,7 @@ namespace Brimeto.Ssi.DriverProxy.Common.Tests
         {
             TestSensor sensor = new TestDriver(new TestLicense()).CreateSensor();
             var ip = (ConnectionParameterIPSettings)sensor.CreateConnectionParameter(ConnectionParameterType.IPSettings);
-            ip.Host = "192.0.2.10";
+            ip.Host = "127.0.0.1";
             ip.Port = 443;
             if (link != null) ip.Communicator = link;
             return (sensor, new ConnectionSettings(ConnectionType.Tcp, new IConnectionParameter[] { ip }));
@@ -75,7 +75,7 @@ namespace Brimeto.Ssi.DriverProxy.Common.Tests
             sensor.Connect(settings);
 
             Assert.Equal(ConnectionState.Connected, sensor.ConnectionState);
-            Assert.Equal(("192.0.2.10", 443, true), (link.IpAddress, link.Port, link.UseSSL));
+            Assert.Equal(("127.0.0.1", 443, true), (link.IpAddress, link.Port, link.UseSSL));
             Assert.Equal(new[] { "Connect", "ID?\r\n" }, link.Calls);
             sensor.Disconnect();
             Assert.Equal(new[] { "Connect", "ID?\r\n", "Disconnect" }, link.Calls);

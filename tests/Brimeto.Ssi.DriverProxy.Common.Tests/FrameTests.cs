@@ -24,7 +24,7 @@ public class FrameTests
     private static readonly HaVaAngles[] Vertices = { new(6.0, 1.0), new(0.5, 1.4), new(0.2, 1.2) };
 
     [Fact]
-    public void MapFrame_WrapsEachNativeTypeInItsClass()
+    public void MapFrameWrapsEachNativeTypeInItsClass()
     {
         Assert.IsAssignableFrom<IFrameRectangular>(NewFrame(FrameTypeProxy.FT_Rectangular));
         var complementary = NewFrame(FrameTypeProxy.FT_RectangularHorizontalComplementary);
@@ -38,7 +38,7 @@ public class FrameTests
     }
 
     [Fact]
-    public void RectangularFrame_CornersSetReadBackAndSpanTheirRectangle()
+    public void RectangularFrameCornersSetReadBackAndSpanTheirRectangle()
     {
         var frame = (IFrameRectangular)NewFrame(FrameTypeProxy.FT_Rectangular);
 
@@ -53,7 +53,7 @@ public class FrameTests
     }
 
     [Fact]
-    public void PolygonalAndPlanarFrames_VerticesSetReadBackAndBoundTheFrame()
+    public void PolygonalAndPlanarFramesVerticesSetReadBackAndBoundTheFrame()
     {
         var polygonal = (IFramePolygonal)NewFrame(FrameTypeProxy.FT_Polygonal);
         var planar = (IFramePlanar)NewFrame(FrameTypeProxy.FT_Planar);
@@ -72,7 +72,7 @@ public class FrameTests
     }
 
     [Fact]
-    public void DomeFrame_BoundsFollowItsVerticalAngle()
+    public void DomeFrameBoundsFollowItsVerticalAngle()
     {
         var dome = (IFrameDome)NewFrame(FrameTypeProxy.FT_Dome);
 
@@ -84,7 +84,7 @@ public class FrameTests
     }
 
     [Fact]
-    public void Equals_ComparesTheNativeFrames()
+    public void EqualsComparesTheNativeFrames()
     {
         var a = (IFrameRectangular)NewFrame(FrameTypeProxy.FT_Rectangular);
         var b = (IFrameRectangular)NewFrame(FrameTypeProxy.FT_Rectangular);
@@ -97,7 +97,7 @@ public class FrameTests
     }
 
     [Fact]
-    public void NullVertexList_ClearsAPlanarFrameButIsRefusedByAPolygonalOne()
+    public void NullVertexListClearsAPlanarFrameButIsRefusedByAPolygonalOne()
     {
         var planar = (IFramePlanar)NewFrame(FrameTypeProxy.FT_Planar);
         var polygonal = (IFramePolygonal)NewFrame(FrameTypeProxy.FT_Polygonal);

@@ -24,7 +24,7 @@ public class ListenerContainerTests
     private static readonly TimeSpan Wait = TimeSpan.FromSeconds(5);
 
     [Fact]
-    public void StreamingStateChange_ReachesTheHandlerAsTheMappedState()
+    public void StreamingStateChangeReachesTheHandlerAsTheMappedState()
     {
         var registered = new List<StreamingStateListener>();
         var container = new ListenerBridgeContainer<StreamingStateChangedEventArgs, StreamingStateListener>(
@@ -42,7 +42,7 @@ public class ListenerContainerTests
     }
 
     [Fact]
-    public void TwoEventContainer_DeliversEachKindToItsHandlersUntilBothAreRemoved()
+    public void TwoEventContainerDeliversEachKindToItsHandlersUntilBothAreRemoved()
     {
         var source = new List<StreamAndDataListener>();
         var container = new ListenerBridgeContainer2<StreamingStateChangedEventArgs, MessageReceivedEventArgs, StreamAndDataListener>(
