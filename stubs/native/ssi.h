@@ -24,7 +24,6 @@ struct Obj {
 };
 
 template <class T> inline T* as(void* p) { return p ? dynamic_cast<T*>(static_cast<Obj*>(p)) : nullptr; }
-inline void* handle(Obj* o) { return o; }
 
 // A string handed to managed code: a malloc'ed copy that the marshaller frees.
 inline char* dupstr(const std::string& s) { return strdup(s.c_str()); }
