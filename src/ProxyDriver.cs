@@ -115,12 +115,15 @@ namespace Brimeto.Ssi.DriverProxy.Common
         /// </summary>
         public static void UpdateNativeDriverLogFilePath()
         {
+            // Before the manager exists there is nothing to update; DriverManagerInstance sends
+            // the path when it is first read.
+            if (_driverManagerInstance == null)
+                return;
+
             // send it to the underlying driver if it is set
             if (!string.IsNullOrEmpty(DriverManagerBase.DriverLogFilePath))
             {
-                // Calls the native setter only when the path differs. It relies on the instance
-                // already existing; calling this before DriverManagerInstance has been read would
-                // dereference null.
+                // Calls the native setter only when the path differs.
                 if (_driverManagerInstance.getDriverLogFilePath() != DriverManagerBase.DriverLogFilePath)
                     _driverManagerInstance.setDriverLogFilePath(DriverManagerBase.DriverLogFilePath);
             }

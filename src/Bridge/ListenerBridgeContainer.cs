@@ -39,8 +39,9 @@ namespace Brimeto.Ssi.DriverProxy.Common.Bridge
         private BlockingCollection<TEventArgs> EventArgsQueue
         {
             get {
-                return _eventArgsQueue ?? 
-                    (_eventArgsQueue = new BlockingCollection<TEventArgs>(new ConcurrentQueue<TEventArgs>())); 
+                // Concurrent first reads publish one queue only.
+                return LazyInitializer.EnsureInitialized(ref _eventArgsQueue,
+                    () => new BlockingCollection<TEventArgs>(new ConcurrentQueue<TEventArgs>()));
             }
             set { _eventArgsQueue = value; }
         }
@@ -79,12 +80,11 @@ namespace Brimeto.Ssi.DriverProxy.Common.Bridge
         {
             try
             {
-                EventArgsQueue.Add(item);
-
                 // Keep a reference to the current queue, because RemoveListener may complete and
-                // reset the property before this work item runs. The work item must read the queue
-                // it was given, not a newly created one.
+                // reset the property at any time. The item goes into the queue that the work item
+                // reads, not a newly created one.
                 var localEventArgsQueue = EventArgsQueue;
+                localEventArgsQueue.Add(item);
 
                 // Each queued item gets exactly one work item, and each work item takes exactly
                 // one item. The lock below lets only one handler invocation run at a time.
@@ -99,7 +99,10 @@ namespace Brimeto.Ssi.DriverProxy.Common.Bridge
                             lock (_eventHandlerLock)
                             {
                                 var args = localEventArgsQueue.Take();
-                                InvokeEvent(args);
+                                // A queue completed by RemoveListener has no listener left for
+                                // its pending items, so they are dropped.
+                                if (!localEventArgsQueue.IsAddingCompleted)
+                                    InvokeEvent(args);
                             }
                         }
                         catch(Exception e) 

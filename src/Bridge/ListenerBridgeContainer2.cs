@@ -48,8 +48,9 @@ namespace Brimeto.Ssi.DriverProxy.Common.Bridge
             {
                 // The getter creates a new queue whenever the field is null, so reading this
                 // property after RemoveListener has set it to null yields a new, empty queue.
-                return _eventArgsQueue1 ??
-                    (_eventArgsQueue1 = new BlockingCollection<TEventArgs1>(new ConcurrentQueue<TEventArgs1>()));
+                // Concurrent first reads publish one queue only.
+                return LazyInitializer.EnsureInitialized(ref _eventArgsQueue1,
+                    () => new BlockingCollection<TEventArgs1>(new ConcurrentQueue<TEventArgs1>()));
             }
             set { _eventArgsQueue1 = value; }
         }
@@ -58,8 +59,8 @@ namespace Brimeto.Ssi.DriverProxy.Common.Bridge
         {
             get
             {
-                return _eventArgsQueue2 ??
-                    (_eventArgsQueue2 = new BlockingCollection<TEventArgs2>(new ConcurrentQueue<TEventArgs2>()));
+                return LazyInitializer.EnsureInitialized(ref _eventArgsQueue2,
+                    () => new BlockingCollection<TEventArgs2>(new ConcurrentQueue<TEventArgs2>()));
             }
             set { _eventArgsQueue2 = value; }
         }
@@ -74,16 +75,17 @@ namespace Brimeto.Ssi.DriverProxy.Common.Bridge
         {
             try
             {
-                EventArgsQueue1.Add(item);
-                // The work item keeps this particular queue instance, so after RemoveListener
-                // swaps the field it still sees the completed old queue rather than a new one.
+                // The item and the work item use this particular queue instance, so after
+                // RemoveListener swaps the field it still sees the completed old queue rather than
+                // a new one.
                 var eventArgsQueue1 = EventArgsQueue1; // for thread to get queue
+                eventArgsQueue1.Add(item);
                 // One work item is queued per added item, so the number of Take calls matches the
                 // number of items and Take does not block while items remain.
                 ThreadPool.QueueUserWorkItem(state =>
                 {
-                    // A queue completed by RemoveListener stops further delivery once it is empty;
-                    // items still in it are taken first.
+                    // A queue completed by RemoveListener stops further delivery; items still in
+                    // it are taken and dropped, as no listener is left for them.
                     if (eventArgsQueue1.IsCompleted)
                     {
                         return;
@@ -97,7 +99,8 @@ namespace Brimeto.Ssi.DriverProxy.Common.Bridge
                         lock (_eventHandler1Lock)
                         {
                             var data = eventArgsQueue1.Take();
-                            InvokeEvent(data);
+                            if (!eventArgsQueue1.IsAddingCompleted)
+                                InvokeEvent(data);
                         }
                     }
                     catch (Exception ex)
@@ -149,8 +152,8 @@ namespace Brimeto.Ssi.DriverProxy.Common.Bridge
         {
             try
             {
-                EventArgsQueue2.Add(item);
                 var eventArgsQueue2 = EventArgsQueue2; // for thread to get queue
+                eventArgsQueue2.Add(item);
                 // Same per-item scheduling as queue 1; see Enqueue(TEventArgs1).
                 ThreadPool.QueueUserWorkItem(state =>
                 {
@@ -166,7 +169,8 @@ namespace Brimeto.Ssi.DriverProxy.Common.Bridge
                         lock (_eventHandler2Lock)
                         {
                             var data = eventArgsQueue2.Take();
-                            InvokeEvent(data);
+                            if (!eventArgsQueue2.IsAddingCompleted)
+                                InvokeEvent(data);
                         }
                     }
                     catch (Exception ex)

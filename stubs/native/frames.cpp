@@ -115,9 +115,10 @@ struct Frame : Obj {
         return true;
     }
 
-    // A rectangle is its own bounding frame; any other frame keeps one rectangle that follows its geometry.
+    // A rectangle is its own bounding frame; any other frame, the horizontally complementary
+    // rectangle included, keeps one rectangle that follows its geometry.
     Frame* boundingFrame() {
-        if (rectangular()) return this;
+        if (type == FrameTypeProxy::FT_Rectangular) return this;
         double left, span, top, bottom;
         if (!extent(left, span, top, bottom)) return nullptr;
         if (!bounding) bounding = new Frame(FrameTypeProxy::FT_Rectangular);

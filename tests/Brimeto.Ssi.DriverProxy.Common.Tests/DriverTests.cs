@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.Loader;
 using Brimeto.Ssi;
 using Brimeto.Ssi.DriverManagement;
 using Brimeto.Ssi.DriverProxy.Common.Wrapper;
@@ -37,6 +38,12 @@ namespace Brimeto.Ssi.DriverProxy.Common.Tests
             var manager = BrimetoSsiDriverManagement.getDriverManagerInstance();
             try
             {
+                // An application may update the path before any driver has used the manager: a fresh
+                // load of the library has not read it yet, and the path goes over on first use.
+                var fresh = new AssemblyLoadContext("fresh").LoadFromAssemblyPath(typeof(ProxyDriver).Assembly.Location);
+                var update = fresh.GetType(typeof(ProxyDriver).FullName).GetMethod(nameof(ProxyDriver.UpdateNativeDriverLogFilePath));
+                Assert.Null(Record.Exception(() => update.Invoke(null, null)));
+
                 DriverManagerBase.DriverLogFilePath = "/tmp/driver.log";
                 new TestDriver(new TestLicense());
                 Assert.Equal("/tmp/driver.log", manager.getDriverLogFilePath());

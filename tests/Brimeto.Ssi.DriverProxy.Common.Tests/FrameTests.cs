@@ -50,6 +50,15 @@ public class FrameTests
         Assert.Equal(0.6, frame.VerticalSpan, 9);
         Assert.Equal((1.0, 1.6), (frame.VerticalLimitMin, frame.VerticalLimitMax));
         Assert.Same(frame, frame.BoundingFrame);
+
+        // The horizontally complementary rectangle covers the rest of the circle; its bounds run
+        // from the right corner round to the left one.
+        var complementary = (IFrameRectangular)NewFrame(FrameTypeProxy.FT_RectangularHorizontalComplementary);
+        complementary.SetOppositeCorners(new HaVaAngles(5.5, 1.0), new HaVaAngles(0.5, 1.6));
+        var bounds = complementary.BoundingFrame;
+        Assert.Equal(FrameType.Rectangular, bounds.FrameType);
+        Assert.Equal((0.5, 1.0), Pair(bounds.UpperLeftCorner));
+        Assert.Equal((5.5, 1.6), Pair(bounds.LowerRightCorner));
     }
 
     [Fact]

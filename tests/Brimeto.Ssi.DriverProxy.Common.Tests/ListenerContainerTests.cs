@@ -3,6 +3,7 @@ using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.InteropServices;
+using System.Threading;
 using Brimeto.Ssi.Connection;
 using Brimeto.Ssi.DriverProxy.Common.Bridge;
 using Brimeto.Ssi.DriverProxy.Common.Bridge.Features;
@@ -71,6 +72,39 @@ public class ListenerContainerTests
 
         container.Remove(onMessage);
         Assert.Empty(source);
+    }
+
+    [Fact]
+    public void FirstEventsQueuedAtOnceAreEachDeliveredByBothContainers()
+    {
+        var single = new List<StreamingStateListener>();
+        var one = new ListenerBridgeContainer<StreamingStateChangedEventArgs, StreamingStateListener>(null, single.Add, l => single.Remove(l));
+        var pair = new List<StreamAndDataListener>();
+        var two = new ListenerBridgeContainer2<StreamingStateChangedEventArgs, MessageReceivedEventArgs, StreamAndDataListener>(null, pair.Add, l => pair.Remove(l));
+        var delivered = new BlockingCollection<StreamingStateChangedEventArgs>();
+        EventHandler<StreamingStateChangedEventArgs> handler = (_, e) => delivered.Add(e);
+        var args = new StreamingStateChangedEventArgs(StreamingState.Streaming);
+
+        for (int round = 0; round < 2000; round++)
+        {
+            // Each round starts with no queue (the last Remove drops it), so both first events may create one.
+            one.Add(handler);
+            two.Add(handler);
+            var queue1 = single.Single().EventInvokeQueue;
+            var queue2 = pair.Single().EventInvokeQueue;
+            using (var barrier = new Barrier(2))
+            {
+                void Enqueue() { barrier.SignalAndWait(); queue1.Enqueue(args); queue2.Enqueue(args); }
+                var other = new Thread(Enqueue);
+                other.Start();
+                Enqueue();
+                other.Join();
+            }
+            for (int i = 0; i < 4; i++)
+                Assert.True(delivered.TryTake(out _, Wait), $"round {round}: an event was lost");
+            one.Remove(handler);
+            two.Remove(handler);
+        }
     }
 
     // The derived driver's listener for two kinds of event; its native callbacks would queue them.

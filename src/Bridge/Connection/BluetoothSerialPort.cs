@@ -41,8 +41,9 @@ namespace Brimeto.Ssi.DriverProxy.Common.Bridge.Connection
                         string.Format(SERIALQUERY, port)
                         );
 
-                    ManagementObjectSearcher searcher = new ManagementObjectSearcher(query);
-                    foreach (var device in searcher.Get())
+                    using ManagementObjectSearcher searcher = new ManagementObjectSearcher(query);
+                    using ManagementObjectCollection devices = searcher.Get();
+                    foreach (var device in devices)
                     {
                         // something like: "BTHENUM\{00001101-0000-1000-8000-00805F9B34FB}_LOCALMFG&0002\9&9A8E01C&0&00441EDEB151_C00000000"
                         // parse the PNPDeviceID into the Bluetooth address

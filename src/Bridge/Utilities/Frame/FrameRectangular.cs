@@ -59,10 +59,10 @@ namespace Brimeto.Ssi.DriverProxy.Common.Bridge.Utilities.Frame
         #region Bounds
 
         /// <summary>
-        /// A rectangle is its own bounding frame, so this returns the same instance instead of
-        /// fetching a bounds proxy.
+        /// A rectangle is its own bounding frame, so this returns the same instance; the
+        /// horizontally complementary rectangle gets its bounding rectangle from the driver.
         /// </summary>
-        public IFrameRectangular BoundingFrame => this;
+        public IFrameRectangular BoundingFrame => FrameType == Interfaces.Utilities.Types.FrameType.Rectangular ? this : new FrameRectangular(FrameBoundsProxy.getBoundingFrame());
 
         public double HorizontalSpan => FrameBoundsProxy.getHorizontalSpan();
         public double VerticalSpan => FrameBoundsProxy.getVerticalSpan();
