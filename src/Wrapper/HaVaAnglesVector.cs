@@ -160,7 +160,7 @@ public class HaVaAnglesVector : IDisposable, IList<HaVaAnglesProxy>, IEnumerable
     // > 5) and throw.
     if (index+count > this.Count || arrayIndex+count > array.Length)
       throw new ArgumentException("Number of elements to copy is too large.");
-    // Elements come from getitemcopy, and each wrapper it returns does not own its native object.
+    // Elements come from getitemcopy, and each wrapper it returns owns its native copy.
     for (int i=0; i<count; i++)
       array.SetValue(getitemcopy(index+i), arrayIndex+i);
   }
@@ -329,7 +329,7 @@ public class HaVaAnglesVector : IDisposable, IList<HaVaAnglesProxy>, IEnumerable
 
   private HaVaAnglesProxy getitemcopy(int index) {
     IntPtr cPtr = BrimetoSsiCommonPINVOKE.HaVaAnglesVector_getitemcopy(swigCPtr, index);
-    HaVaAnglesProxy ret = (cPtr == IntPtr.Zero) ? null : new HaVaAnglesProxy(cPtr, false);
+    HaVaAnglesProxy ret = (cPtr == IntPtr.Zero) ? null : new HaVaAnglesProxy(cPtr, true);
     if (BrimetoSsiCommonPINVOKE.SWIGPendingException.Pending) throw BrimetoSsiCommonPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

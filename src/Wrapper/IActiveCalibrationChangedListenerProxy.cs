@@ -76,8 +76,9 @@ public class IActiveCalibrationChangedListenerProxy : IDisposable {
         directorMap0.Add(swigCPtr.Handle, _gcHandle);
       }
     }
-    // Native code receives the static delegate and uses it for every instance.
-    BrimetoSsiCommonPINVOKE.IActiveCalibrationChangedListenerProxy_director_connect(swigCPtr, swigDelegate0);
+    // Native code receives the static delegate only for an override; without one it keeps its own
+    // behaviour instead of calling back.
+    BrimetoSsiCommonPINVOKE.IActiveCalibrationChangedListenerProxy_director_connect(swigCPtr, SwigDerivedClassHasMethod("activeCalibrationTypeChanged", swigMethodTypes0) ? swigDelegate0 : null);
   }
 
   private void SwigDirectorDisconnect() {
@@ -87,8 +88,8 @@ public class IActiveCalibrationChangedListenerProxy : IDisposable {
   }
 
   /// <summary>
-  /// Matches by exact name and exact parameter types. The declaring type may be this class itself,
-  /// not only a subclass.
+  /// Matches by exact name and exact parameter types. The declaring type must be a subclass, so
+  /// only an override counts.
   /// </summary>
   private bool SwigDerivedClassHasMethod(string methodName, Type[] methodTypes) {
     System.Reflection.MethodInfo[] methodInfos = this.GetType().GetMethods(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
@@ -106,7 +107,7 @@ public class IActiveCalibrationChangedListenerProxy : IDisposable {
         break;
       }
     }
-    bool hasDerivedMethod = methodInfo != null && typeof(IActiveCalibrationChangedListenerProxy).IsAssignableFrom(methodInfo.DeclaringType);
+    bool hasDerivedMethod = methodInfo != null && methodInfo.DeclaringType.IsSubclassOf(typeof(IActiveCalibrationChangedListenerProxy));
     return hasDerivedMethod;
   }
 
@@ -117,7 +118,7 @@ public class IActiveCalibrationChangedListenerProxy : IDisposable {
     // The lock stays held while the handler runs, so handlers that take long block other instances
     // from connecting or disconnecting. The event wrapper does not own its native object.
     lock (directorMap0) {
-      ((IActiveCalibrationChangedListenerProxy)directorMap0[intPtr].Target).activeCalibrationTypeChanged(new CalibrationTypeEventProxy(calibrationTypeEvent, false));
+      (directorMap0.TryGetValue(intPtr, out GCHandle gcHandle) ? (IActiveCalibrationChangedListenerProxy)gcHandle.Target : null)?.activeCalibrationTypeChanged(new CalibrationTypeEventProxy(calibrationTypeEvent, false));
     }
   }
 

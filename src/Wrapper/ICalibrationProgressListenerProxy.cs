@@ -81,7 +81,7 @@ public class ICalibrationProgressListenerProxy : IDisposable {
 
     // The delegate lives in a static field, so the GC cannot collect it while native code holds
     // its function pointer.
-    BrimetoSsiCommonPINVOKE.ICalibrationProgressListenerProxy_director_connect(swigCPtr, swigDelegate0);
+    BrimetoSsiCommonPINVOKE.ICalibrationProgressListenerProxy_director_connect(swigCPtr, SwigDerivedClassHasMethod("onCalibrationProgressUpdate", swigMethodTypes0) ? swigDelegate0 : null);
   }
 
   private void SwigDirectorDisconnect() {
@@ -111,7 +111,7 @@ public class ICalibrationProgressListenerProxy : IDisposable {
       }
     }
     // The found method counts only if it is declared in this class or a subclass.
-    bool hasDerivedMethod = methodInfo != null && typeof(ICalibrationProgressListenerProxy).IsAssignableFrom(methodInfo.DeclaringType);
+    bool hasDerivedMethod = methodInfo != null && methodInfo.DeclaringType.IsSubclassOf(typeof(ICalibrationProgressListenerProxy));
     return hasDerivedMethod;
   }
 
@@ -120,7 +120,7 @@ public class ICalibrationProgressListenerProxy : IDisposable {
       // The lock keeps dispatch from racing with connect and disconnect. The progress wrapper
       // does not own the native progress object.
       lock (directorMap0) {
-        ((ICalibrationProgressListenerProxy)directorMap0[intPtr].Target).onCalibrationProgressUpdate(new CalibrationProgressProxy(calibrationProgress, false));
+        (directorMap0.TryGetValue(intPtr, out GCHandle gcHandle) ? (ICalibrationProgressListenerProxy)gcHandle.Target : null)?.onCalibrationProgressUpdate(new CalibrationProgressProxy(calibrationProgress, false));
       }
   }
 

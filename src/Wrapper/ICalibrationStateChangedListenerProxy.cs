@@ -81,7 +81,7 @@ public class ICalibrationStateChangedListenerProxy : IDisposable {
 
     // The delegate lives in a static field, so the GC cannot collect it while native code holds
     // its function pointer.
-    BrimetoSsiCommonPINVOKE.ICalibrationStateChangedListenerProxy_director_connect(swigCPtr, swigDelegate0);
+    BrimetoSsiCommonPINVOKE.ICalibrationStateChangedListenerProxy_director_connect(swigCPtr, SwigDerivedClassHasMethod("calibrationStateChanged", swigMethodTypes0) ? swigDelegate0 : null);
   }
 
   private void SwigDirectorDisconnect() {
@@ -111,7 +111,7 @@ public class ICalibrationStateChangedListenerProxy : IDisposable {
       }
     }
     // The found method counts only if it is declared in this class or a subclass.
-    bool hasDerivedMethod = methodInfo != null && typeof(ICalibrationStateChangedListenerProxy).IsAssignableFrom(methodInfo.DeclaringType);
+    bool hasDerivedMethod = methodInfo != null && methodInfo.DeclaringType.IsSubclassOf(typeof(ICalibrationStateChangedListenerProxy));
     return hasDerivedMethod;
   }
 
@@ -120,7 +120,7 @@ public class ICalibrationStateChangedListenerProxy : IDisposable {
       // The lock keeps dispatch from racing with connect and disconnect. The event wrapper does
       // not own the native event.
       lock (directorMap0) {
-        ((ICalibrationStateChangedListenerProxy)directorMap0[intPtr].Target).calibrationStateChanged(new CalibrationStateChangedEventProxy(arg0, false));
+        (directorMap0.TryGetValue(intPtr, out GCHandle gcHandle) ? (ICalibrationStateChangedListenerProxy)gcHandle.Target : null)?.calibrationStateChanged(new CalibrationStateChangedEventProxy(arg0, false));
       }
   }
 

@@ -80,7 +80,7 @@ public class ICalibrationStepChangedListenerProxy : IDisposable {
 
     // The delegate is held in a static field, so it stays reachable for as long as native code may
     // call it.
-    BrimetoSsiCommonPINVOKE.ICalibrationStepChangedListenerProxy_director_connect(swigCPtr, swigDelegate0);
+    BrimetoSsiCommonPINVOKE.ICalibrationStepChangedListenerProxy_director_connect(swigCPtr, SwigDerivedClassHasMethod("calibrationStepChanged", swigMethodTypes0) ? swigDelegate0 : null);
   }
 
   private void SwigDirectorDisconnect() {
@@ -110,7 +110,7 @@ public class ICalibrationStepChangedListenerProxy : IDisposable {
       }
     }
     // Accepts the match only when it is declared in this class or a subclass.
-    bool hasDerivedMethod = methodInfo != null && typeof(ICalibrationStepChangedListenerProxy).IsAssignableFrom(methodInfo.DeclaringType);
+    bool hasDerivedMethod = methodInfo != null && methodInfo.DeclaringType.IsSubclassOf(typeof(ICalibrationStepChangedListenerProxy));
     return hasDerivedMethod;
   }
 
@@ -119,7 +119,7 @@ public class ICalibrationStepChangedListenerProxy : IDisposable {
       // Serialised against connect and disconnect. The event is wrapped without ownership, so
       // native code keeps it.
       lock (directorMap0) {
-        ((ICalibrationStepChangedListenerProxy)directorMap0[intPtr].Target).calibrationStepChanged(new CalibrationStepChangedEventProxy(arg0, false));
+        (directorMap0.TryGetValue(intPtr, out GCHandle gcHandle) ? (ICalibrationStepChangedListenerProxy)gcHandle.Target : null)?.calibrationStepChanged(new CalibrationStepChangedEventProxy(arg0, false));
       }
   }
 

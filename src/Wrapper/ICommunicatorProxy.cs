@@ -250,8 +250,18 @@ public class ObjCRuntime {
       lock (directorMap8) {
         directorMap8.Add(swigCPtr.Handle, _gcHandle);
       }
-    // All nine callbacks are handed over, whether or not the matching map received an entry.
-    BrimetoSsiCommonPINVOKE.ICommunicatorProxy_director_connect(swigCPtr, swigDelegate0, swigDelegate1, swigDelegate2, swigDelegate3, swigDelegate4, swigDelegate5, swigDelegate6, swigDelegate7, swigDelegate8);
+    // Only the callbacks of overridden methods are handed over; native code keeps its own
+    // behaviour for the others.
+    BrimetoSsiCommonPINVOKE.ICommunicatorProxy_director_connect(swigCPtr,
+        SwigDerivedClassHasMethod("connect", swigMethodTypes0) ? swigDelegate0 : null,
+        SwigDerivedClassHasMethod("cancelConnect", swigMethodTypes1) ? swigDelegate1 : null,
+        SwigDerivedClassHasMethod("disconnect", swigMethodTypes2) ? swigDelegate2 : null,
+        SwigDerivedClassHasMethod("addConnectionStateChangedListener", swigMethodTypes3) ? swigDelegate3 : null,
+        SwigDerivedClassHasMethod("removeConnectionStateChangedListener", swigMethodTypes4) ? swigDelegate4 : null,
+        SwigDerivedClassHasMethod("getConnectionState", swigMethodTypes5) ? swigDelegate5 : null,
+        SwigDerivedClassHasMethod("pushMessage", swigMethodTypes6) ? swigDelegate6 : null,
+        SwigDerivedClassHasMethod("setMessageReceivedListener", swigMethodTypes7) ? swigDelegate7 : null,
+        SwigDerivedClassHasMethod("onNewMessageReceived", swigMethodTypes8) ? swigDelegate8 : null);
   }
 
   /// <summary>
@@ -289,8 +299,8 @@ public class ObjCRuntime {
 
   /// <summary>
   /// Searches for an instance method, public or not, whose name and parameter types match exactly,
-  /// with no conversions. It then checks that the declaring type is ICommunicatorProxy or derives
-  /// from it.
+  /// with no conversions. It then checks that the declaring type derives from ICommunicatorProxy,
+  /// so only an override counts.
   /// </summary>
   private bool SwigDerivedClassHasMethod(string methodName, global::System.Type[] methodTypes) {
     global::System.Reflection.MethodInfo[] methods = GetType().GetMethods(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic);
@@ -315,13 +325,13 @@ public class ObjCRuntime {
       }
     }
     // If no method matched, the result is false.
-    bool hasDerivedMethod = methodInfo != null && typeof(ICommunicatorProxy).IsAssignableFrom(methodInfo.DeclaringType);
+    bool hasDerivedMethod = methodInfo != null && methodInfo.DeclaringType.IsSubclassOf(typeof(ICommunicatorProxy));
     return hasDerivedMethod;
   }
 
   /// <summary>
-  /// Entry point for calls from native code. The lookup throws KeyNotFoundException for a pointer
-  /// that is not registered. Target is null once the wrapper has been collected, because the handle
+  /// Entry point for calls from native code, which has this callback only for a registered
+  /// override; the lookup throws KeyNotFoundException for a pointer that is not registered. Target is null once the wrapper has been collected, because the handle
   /// is weak. The lock stays held during the virtual call, so registration and removal on this map
   /// wait until the call returns.
   /// </summary>

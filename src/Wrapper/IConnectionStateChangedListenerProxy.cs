@@ -75,8 +75,9 @@ public class IConnectionStateChangedListenerProxy : global::System.IDisposable {
   private static void SwigDirectoronConnectionStateChanged(IntPtr intPtr, int state) {
     lock (directorMap0)
     {
-        IConnectionStateChangedListenerProxy connectionStateListener = (IConnectionStateChangedListenerProxy)directorMap0[intPtr].Target;
-        connectionStateListener.onConnectionStateChanged((ConnectionStateProxy)state);
+        // A listener collected before its finalizer removed the entry is passed over.
+        IConnectionStateChangedListenerProxy connectionStateListener = directorMap0.TryGetValue(intPtr, out GCHandle gcHandle) ? (IConnectionStateChangedListenerProxy)gcHandle.Target : null;
+        connectionStateListener?.onConnectionStateChanged((ConnectionStateProxy)state);
     }
   }
 
@@ -106,8 +107,9 @@ public class IConnectionStateChangedListenerProxy : global::System.IDisposable {
             directorMap0.Add(swigCPtr.Handle, _gcHandle);
         }
     }
-    // The delegate lives in a static field, so it is not collected while native code holds it.
-    BrimetoSsiCommonPINVOKE.IConnectionStateChangedListenerProxy_director_connect(swigCPtr, swigDelegate0);
+    // The delegate lives in a static field, so it is not collected while native code holds it. It is
+    // handed over only for an override.
+    BrimetoSsiCommonPINVOKE.IConnectionStateChangedListenerProxy_director_connect(swigCPtr, SwigDerivedClassHasMethod("onConnectionStateChanged", swigMethodTypes0) ? swigDelegate0 : null);
   }
 
   private void SwigDirectorDisconnect() {
@@ -147,8 +149,8 @@ public class IConnectionStateChangedListenerProxy : global::System.IDisposable {
         }
     }
 
-    // IsAssignableFrom accepts the base class itself as well as any subclass.
-    return methodInfo != null && typeof(IConnectionStateChangedListenerProxy).IsAssignableFrom(methodInfo.DeclaringType);    
+    // Only a subclass's method counts, so the base class itself registers no override.
+    return methodInfo != null && methodInfo.DeclaringType.IsSubclassOf(typeof(IConnectionStateChangedListenerProxy));    
   }
 
   [ObjCRuntime.MonoNativeFunctionWrapper]

@@ -71,10 +71,11 @@ public class ICurrentPowerSourceChangedListenerProxy : global::System.IDisposabl
   private static void SwigDirectoronCurrentPowerSourceChanged(IntPtr intPtr, IntPtr powerSourceEvent) {
     lock (directorMap0)
     {
-        ICurrentPowerSourceChangedListenerProxy powerSourceListener = (ICurrentPowerSourceChangedListenerProxy)directorMap0[intPtr].Target;
+        // A listener collected before its finalizer removed the entry is passed over.
+        ICurrentPowerSourceChangedListenerProxy powerSourceListener = directorMap0.TryGetValue(intPtr, out GCHandle gcHandle) ? (ICurrentPowerSourceChangedListenerProxy)gcHandle.Target : null;
         // The event wrapper does not own its pointer, so disposing or finalizing it never deletes
         // the native event.
-        powerSourceListener.onCurrentPowerSourceChanged(new PowerSourceEventProxy(powerSourceEvent, false));
+        powerSourceListener?.onCurrentPowerSourceChanged(new PowerSourceEventProxy(powerSourceEvent, false));
     }
   }
 
@@ -105,8 +106,9 @@ public class ICurrentPowerSourceChangedListenerProxy : global::System.IDisposabl
             directorMap0.Add(swigCPtr.Handle, _gcHandle);
         }
    }
-    // The static delegate field keeps the callback reachable for as long as native code holds it.
-    BrimetoSsiCommonPINVOKE.ICurrentPowerSourceChangedListenerProxy_director_connect(swigCPtr, swigDelegate0);
+    // The static delegate field keeps the callback reachable for as long as native code holds it. It
+    // is handed over only for an override.
+    BrimetoSsiCommonPINVOKE.ICurrentPowerSourceChangedListenerProxy_director_connect(swigCPtr, SwigDerivedClassHasMethod("onCurrentPowerSourceChanged", swigMethodTypes0) ? swigDelegate0 : null);
   }
 
   private void SwigDirectorDisconnect() {
@@ -148,8 +150,8 @@ public class ICurrentPowerSourceChangedListenerProxy : global::System.IDisposabl
         }
     }
 
-    // IsAssignableFrom accepts the base class itself as well as any subclass.
-    return methodInfo != null && typeof(ICurrentPowerSourceChangedListenerProxy).IsAssignableFrom(methodInfo.DeclaringType);
+    // Only a subclass's method counts, so the base class itself registers no override.
+    return methodInfo != null && methodInfo.DeclaringType.IsSubclassOf(typeof(ICurrentPowerSourceChangedListenerProxy));
     
   }
 

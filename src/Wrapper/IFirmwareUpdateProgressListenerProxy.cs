@@ -75,7 +75,7 @@ public class IFirmwareUpdateProgressListenerProxy : global::System.IDisposable {
         // callback.
         directorMap0.Add(swigCPtr.Handle, _gcHandle);
       }
-    BrimetoSsiCommonPINVOKE.IFirmwareUpdateProgressListenerProxy_director_connect(swigCPtr, swigDelegate0);
+    BrimetoSsiCommonPINVOKE.IFirmwareUpdateProgressListenerProxy_director_connect(swigCPtr, SwigDerivedClassHasMethod("onFirmwareUpdateProgress", swigMethodTypes0) ? swigDelegate0 : null);
   }
 
   private void SwigDirectorDisconnect() {
@@ -92,7 +92,7 @@ public class IFirmwareUpdateProgressListenerProxy : global::System.IDisposable {
     FirstOrDefault(x=>x.Params.Select(y=>y.ParameterType).SequenceEqual(methodTypes))?.Method;
     // True whenever a method with that name and exactly these parameter types is found on this
     // type or a subclass.
-    return (methodInfo != null && typeof(IFirmwareUpdateProgressListenerProxy).IsAssignableFrom(methodInfo.DeclaringType));
+    return (methodInfo != null && methodInfo.DeclaringType.IsSubclassOf(typeof(IFirmwareUpdateProgressListenerProxy)));
   }
 
 [ObjCRuntime.MonoPInvokeCallback(typeof(SwigDelegateIFirmwareUpdateProgressListenerProxy_0))]
@@ -100,7 +100,7 @@ public class IFirmwareUpdateProgressListenerProxy : global::System.IDisposable {
     // directorMap0 is static and shared by all instances, so every lookup, add and remove takes
     // the same lock.
     lock (directorMap0) {
-      ((IFirmwareUpdateProgressListenerProxy) directorMap0[intPtr].Target).onFirmwareUpdateProgress(progress);
+      (directorMap0.TryGetValue(intPtr, out GCHandle gcHandle) ? (IFirmwareUpdateProgressListenerProxy)gcHandle.Target : null)?.onFirmwareUpdateProgress(progress);
     }
   }
 

@@ -78,7 +78,7 @@ public class IRawMessageListenerProxy : global::System.IDisposable {
     _gcHandle = GCHandle.Alloc(this, GCHandleType.Weak);
     if (SwigDerivedClassHasMethod("onRawMessageUpdate", swigMethodTypes0))
       lock(directorMap0) directorMap0.Add(swigCPtr.Handle, _gcHandle);
-    BrimetoSsiCommonPINVOKE.IRawMessageListenerProxy_director_connect(swigCPtr, swigDelegate0);
+    BrimetoSsiCommonPINVOKE.IRawMessageListenerProxy_director_connect(swigCPtr, SwigDerivedClassHasMethod("onRawMessageUpdate", swigMethodTypes0) ? swigDelegate0 : null);
   }
 
   private void SwigDirectorDisconnect() {
@@ -87,7 +87,7 @@ public class IRawMessageListenerProxy : global::System.IDisposable {
 
   private bool SwigDerivedClassHasMethod(string methodName, Type[] methodTypes) {
     System.Reflection.MethodInfo methodInfo = GetType().GetMethods(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).FirstOrDefault(mi => mi.Name == methodName && mi.GetParameters().Select(p => p.ParameterType).SequenceEqual(methodTypes));
-    return (methodInfo != null && typeof(IRawMessageListenerProxy).IsAssignableFrom(methodInfo.DeclaringType));
+    return (methodInfo != null && methodInfo.DeclaringType.IsSubclassOf(typeof(IRawMessageListenerProxy)));
   }
 
   public class ObjCRuntime {
@@ -111,7 +111,7 @@ public class IRawMessageListenerProxy : global::System.IDisposable {
       // into native memory.
       byte[] dataBytes = new byte[(int) data._size];
       Marshal.Copy(data._array, dataBytes, 0, (int) data._size);
-      ((IRawMessageListenerProxy)directorMap0[intPtr].Target).onRawMessageUpdate(type, dataBytes);
+      (directorMap0.TryGetValue(intPtr, out GCHandle gcHandle) ? (IRawMessageListenerProxy)gcHandle.Target : null)?.onRawMessageUpdate(type, dataBytes);
     }
   }
 

@@ -148,9 +148,25 @@ namespace Brimeto.Ssi.DriverProxy.Common.Wrapper {
       if (SwigDerivedClassHasMethod("setDTR", swigMethodTypes13)) { lock (directorMap13) directorMap13.Add(swigCPtr.Handle, _gcHandle); }
       if (SwigDerivedClassHasMethod("setRTS", swigMethodTypes14)) { lock (directorMap14) directorMap14.Add(swigCPtr.Handle, _gcHandle); }
       if (SwigDerivedClassHasMethod("setEventReceivedListener", swigMethodTypes15)) { lock (directorMap15) directorMap15.Add(swigCPtr.Handle, _gcHandle); }
-      // All sixteen callbacks are handed over whether or not they are overridden. A callback for a
-      // method with no map entry fails in its lookup.
-      BrimetoSsiCommonPINVOKE.ISerialCommunicatorProxy_director_connect(swigCPtr, swigDelegate0, swigDelegate1, swigDelegate2, swigDelegate3, swigDelegate4, swigDelegate5, swigDelegate6, swigDelegate7, swigDelegate8, swigDelegate9, swigDelegate10, swigDelegate11, swigDelegate12, swigDelegate13, swigDelegate14, swigDelegate15);
+      // Only the callbacks of overridden methods are handed over, inherited ones included; native
+      // code keeps its own behaviour for the others.
+      BrimetoSsiCommonPINVOKE.ISerialCommunicatorProxy_director_connect(swigCPtr,
+          SwigDerivedClassHasMethod("connect", swigMethodTypes0) ? swigDelegate0 : null,
+          SwigDerivedClassHasMethod("cancelConnect", swigMethodTypes1) ? swigDelegate1 : null,
+          SwigDerivedClassHasMethod("disconnect", swigMethodTypes2) ? swigDelegate2 : null,
+          SwigDerivedClassHasMethod("addConnectionStateChangedListener", swigMethodTypes3) ? swigDelegate3 : null,
+          SwigDerivedClassHasMethod("removeConnectionStateChangedListener", swigMethodTypes4) ? swigDelegate4 : null,
+          SwigDerivedClassHasMethod("getConnectionState", swigMethodTypes5) ? swigDelegate5 : null,
+          SwigDerivedClassHasMethod("pushMessage", swigMethodTypes6) ? swigDelegate6 : null,
+          SwigDerivedClassHasMethod("setMessageReceivedListener", swigMethodTypes7) ? swigDelegate7 : null,
+          SwigDerivedClassHasMethod("onNewMessageReceived", swigMethodTypes8) ? swigDelegate8 : null,
+          SwigDerivedClassHasMethod("setPort", swigMethodTypes9) ? swigDelegate9 : null,
+          SwigDerivedClassHasMethod("getPort", swigMethodTypes10) ? swigDelegate10 : null,
+          SwigDerivedClassHasMethod("setSerialParameter", swigMethodTypes11) ? swigDelegate11 : null,
+          SwigDerivedClassHasMethod("setBreak", swigMethodTypes12) ? swigDelegate12 : null,
+          SwigDerivedClassHasMethod("setDTR", swigMethodTypes13) ? swigDelegate13 : null,
+          SwigDerivedClassHasMethod("setRTS", swigMethodTypes14) ? swigDelegate14 : null,
+          SwigDerivedClassHasMethod("setEventReceivedListener", swigMethodTypes15) ? swigDelegate15 : null);
     }
 
     private void SwigDirectorDisconnect() {
@@ -190,14 +206,14 @@ namespace Brimeto.Ssi.DriverProxy.Common.Wrapper {
         }
         if (matches) { methodInfo = candidate; break; }
       }
-      bool hasDerivedMethod = methodInfo != null && typeof(ISerialCommunicatorProxy).IsAssignableFrom(methodInfo.DeclaringType);
+      bool hasDerivedMethod = methodInfo != null && methodInfo.DeclaringType.IsSubclassOf(typeof(ISerialCommunicatorProxy));
       return hasDerivedMethod;
     }
 
     [ObjCRuntime.MonoPInvokeCallback(typeof(SwigDelegateISerialCommunicatorProxy_0))]
     private static bool SwigDirectorconnect(global::System.IntPtr intPtr) {
-      // The lookup throws KeyNotFoundException for a pointer that was never registered for this
-      // method or was already removed.
+      // Native code has this callback only for a registered override. The lookup throws
+      // KeyNotFoundException for a pointer that was already removed.
       lock (directorMap0) { GCHandle gcHandle = directorMap0[intPtr];
       // The map lock stays held while the override runs, so removal for this method waits until
       // the call returns.

@@ -74,7 +74,7 @@ public class IStreamingStateChangedListenerProxy : IDisposable {
  		_gcHandle = GCHandle.Alloc(this, GCHandleType.Weak);
     if (SwigDerivedClassHasMethod("streamingStateChanged", swigMethodTypes0))
       lock (directorMap0) { directorMap0.Add(swigCPtr.Handle, _gcHandle); }
-    BrimetoSsiCommonPINVOKE.IStreamingStateChangedListenerProxy_director_connect(swigCPtr, swigDelegate0);
+    BrimetoSsiCommonPINVOKE.IStreamingStateChangedListenerProxy_director_connect(swigCPtr, SwigDerivedClassHasMethod("streamingStateChanged", swigMethodTypes0) ? swigDelegate0 : null);
   }
 
   private void SwigDirectorDisconnect() {
@@ -104,7 +104,7 @@ public class IStreamingStateChangedListenerProxy : IDisposable {
         break;
       }
     }
-    bool hasDerivedMethod = methodInfo != null && typeof(IStreamingStateChangedListenerProxy).IsAssignableFrom(methodInfo.DeclaringType);
+    bool hasDerivedMethod = methodInfo != null && methodInfo.DeclaringType.IsSubclassOf(typeof(IStreamingStateChangedListenerProxy));
     return hasDerivedMethod;
   }
 
@@ -132,8 +132,8 @@ public class IStreamingStateChangedListenerProxy : IDisposable {
 	  // Resolves the listener by native pointer under the same lock used for registration and
 	  // removal; the event wrapper does not own the native event.
 	  lock (IStreamingStateChangedListenerProxy.directorMap0) {
-	    ((IStreamingStateChangedListenerProxy)IStreamingStateChangedListenerProxy.directorMap0[intPtr].Target)
-	     .streamingStateChanged(new StreamingStateChangedEventProxy(arg0, false));
+	    (IStreamingStateChangedListenerProxy.directorMap0.TryGetValue(intPtr, out GCHandle gcHandle) ? (IStreamingStateChangedListenerProxy)gcHandle.Target : null)
+	     ?.streamingStateChanged(new StreamingStateChangedEventProxy(arg0, false));
 	  }
   }
   /// <summary>

@@ -182,8 +182,19 @@ public class ITCPCommunicatorProxy : ICommunicatorProxy {
       lock (directorMap10) { directorMap10.Add(swigCPtr.Handle, _gcHandle); }
 
     // The maps are filled before this call, so a callback made as soon as native code is connected
-    // finds its entry.
-    BrimetoSsiCommonPINVOKE.ITCPCommunicatorProxy_director_connect(swigCPtr, swigDelegate0, swigDelegate1, swigDelegate2, swigDelegate3, swigDelegate4, swigDelegate5, swigDelegate6, swigDelegate7, swigDelegate8, swigDelegate9, swigDelegate10);
+    // finds its entry. Only the callbacks of overridden methods are handed over.
+    BrimetoSsiCommonPINVOKE.ITCPCommunicatorProxy_director_connect(swigCPtr,
+        SwigDerivedClassHasMethod("connect", swigMethodTypes0) ? swigDelegate0 : null,
+        SwigDerivedClassHasMethod("cancelConnect", swigMethodTypes1) ? swigDelegate1 : null,
+        SwigDerivedClassHasMethod("disconnect", swigMethodTypes2) ? swigDelegate2 : null,
+        SwigDerivedClassHasMethod("addConnectionStateChangedListener", swigMethodTypes3) ? swigDelegate3 : null,
+        SwigDerivedClassHasMethod("removeConnectionStateChangedListener", swigMethodTypes4) ? swigDelegate4 : null,
+        SwigDerivedClassHasMethod("getConnectionState", swigMethodTypes5) ? swigDelegate5 : null,
+        SwigDerivedClassHasMethod("pushMessage", swigMethodTypes6) ? swigDelegate6 : null,
+        SwigDerivedClassHasMethod("setMessageReceivedListener", swigMethodTypes7) ? swigDelegate7 : null,
+        SwigDerivedClassHasMethod("onNewMessageReceived", swigMethodTypes8) ? swigDelegate8 : null,
+        SwigDerivedClassHasMethod("setTarget", swigMethodTypes9) ? swigDelegate9 : null,
+        SwigDerivedClassHasMethod("setUseSSL", swigMethodTypes10) ? swigDelegate10 : null);
   }
 
   private void SwigDirectorDisconnect() {
@@ -212,9 +223,8 @@ public class ITCPCommunicatorProxy : ICommunicatorProxy {
 
   /// <summary>
   /// Finds the first public or non-public instance method with this name and exactly these
-  /// parameter types; the return type is not compared. It counts only when declared on
-  /// ITCPCommunicatorProxy or a type derived from it, so a method declared only on a base class
-  /// yields false.
+  /// parameter types; the return type is not compared. It counts only when declared on a type
+  /// derived from ITCPCommunicatorProxy, so a method that is not overridden yields false.
   /// </summary>
   private bool SwigDerivedClassHasMethod(string methodName, Type[] methodTypes) {
     System.Reflection.MethodInfo[] methodInfos = this.GetType().GetMethods(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
@@ -235,13 +245,14 @@ public class ITCPCommunicatorProxy : ICommunicatorProxy {
         break;
       }
     }
-    bool hasDerivedMethod = methodInfo != null && typeof(ITCPCommunicatorProxy).IsAssignableFrom(methodInfo.DeclaringType);
+    bool hasDerivedMethod = methodInfo != null && methodInfo.DeclaringType.IsSubclassOf(typeof(ITCPCommunicatorProxy));
     return hasDerivedMethod;
   }
 
   [ObjCRuntime.MonoPInvokeCallback (typeof (SwigDelegateITCPCommunicatorProxy_0))]
   private static bool SwigDirectorconnect(IntPtr intPtr) {
-    // The indexer throws KeyNotFoundException if intPtr was never registered for this method. The
+    // Native code has this callback only for a registered override; the indexer throws
+    // KeyNotFoundException if intPtr was already removed. The
     // lock is held for the whole override call, so calls of one method are serialized across all
     // instances.
     lock (directorMap0) {

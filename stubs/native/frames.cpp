@@ -24,10 +24,10 @@ struct HaVa : Obj {
 };
 
 // A vector of HaVaAngles values, as the binding's std::vector<HaVaAngles>: Add, Insert, setitem and
-// the range functions copy the values in, and the vector owns its elements. The binding wraps what
-// getitem and getitemcopy return without owning it, so both hand out the element the vector holds
-// (its address stays the same until the element is removed or the vector is deleted); a fresh copy
-// from getitemcopy would be freed by nobody. Contains, IndexOf and Remove compare values.
+// the range functions copy the values in, and the vector owns its elements. getitem hands out the
+// element the vector holds (its address stays the same until the element is removed or the vector is
+// deleted), which the binding wraps without owning it; getitemcopy hands out a fresh copy that the
+// binding owns. Contains, IndexOf and Remove compare values.
 struct HaVaVec : Obj {
     std::vector<HaVa*> items;
     HaVaVec() {}
@@ -300,7 +300,10 @@ SSI_EXPORT void* HaVaAnglesVector_getitem(void* p, int index) {
     HaVaVec* v = as<HaVaVec>(p);
     return v->range(index, 1) ? v->items[index] : nullptr;
 }
-SSI_EXPORT void* HaVaAnglesVector_getitemcopy(void* p, int index) { return HaVaAnglesVector_getitem(p, index); }
+SSI_EXPORT void* HaVaAnglesVector_getitemcopy(void* p, int index) {
+    const HaVa* a = static_cast<const HaVa*>(HaVaAnglesVector_getitem(p, index));
+    return a ? new HaVa(a->h, a->v) : nullptr;
+}
 SSI_EXPORT void HaVaAnglesVector_setitem(void* p, int index, void* x) {
     HaVaVec* v = as<HaVaVec>(p);
     const HaVa* a = value(x);

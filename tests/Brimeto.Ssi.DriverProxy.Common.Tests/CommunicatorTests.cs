@@ -4,6 +4,8 @@ using System.Text;
 using System.Threading;
 using Brimeto.Ssi.Connection;
 using Brimeto.Ssi.DriverCommon.Connection;
+using Brimeto.Ssi.DriverProxy.Common.Bridge;
+using Brimeto.Ssi.DriverProxy.Common.Wrapper;
 using Xunit;
 
 namespace Brimeto.Ssi.DriverProxy.Common.Tests
@@ -54,6 +56,13 @@ namespace Brimeto.Ssi.DriverProxy.Common.Tests
             public void SetBreak(bool on) { }
             public void SetDTR(bool on) => Dtr = on;
             public void SetRTS(bool on) => Rts = on;
+        }
+
+        /// <summary>A driver author's own serial communicator that overrides only setPort.</summary>
+        private class PortOnlyProxy : ISerialCommunicatorProxy
+        {
+            public int Port { get; private set; }
+            public override void setPort(int port) => Port = port;
         }
 
         private static (TestSensor, ConnectionSettings) OverTcp(ICommunicator link)
@@ -112,6 +121,21 @@ namespace Brimeto.Ssi.DriverProxy.Common.Tests
             link.Reply = null;
             Assert.Throws<TimeoutException>(() => sensor.Connect(settings));
             Assert.Equal("Disconnect", link.Calls[^1]);
+            Assert.Equal(ConnectionState.Disconnected, sensor.ConnectionState);
+        }
+
+        [Fact]
+        public void NativeSideKeepsItsOwnBehaviourForWhatACommunicatorProxyDoesNotOverride()
+        {
+            TestSensor sensor = new TestDriver(new TestLicense()).CreateSensor();
+            var serial = (ConnectionParameterSerialSettings)sensor.CreateConnectionParameter(ConnectionParameterType.SerialSettings);
+            serial.Port = 5;
+            var proxy = new PortOnlyProxy();
+            IConnectionParameterProxy.getSerialSettings(((IProxyObjectHolder<IConnectionParameterProxy>)serial).ProxyObject).setCommunicator(proxy);
+
+            // The inherited connect is not overridden, so no link is opened.
+            Assert.Throws<SsiException>(() => sensor.Connect(new ConnectionSettings(ConnectionType.Serial, new IConnectionParameter[] { serial })));
+            Assert.Equal(5, proxy.Port);
             Assert.Equal(ConnectionState.Disconnected, sensor.ConnectionState);
         }
 

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Linq;
+using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Threading;
 using Brimeto.Ssi.Connection;
@@ -40,6 +41,34 @@ public class ListenerContainerTests
         Assert.Equal(StreamingState.Stopping, state);
         container.Remove(handler);
         Assert.Empty(registered);
+    }
+
+    // A listener whose finalizer waits until it is let go, so that the native side can still call it
+    // after it was collected.
+    private class HeldBackListener : IStreamingStateChangedListenerProxy
+    {
+        public static readonly ManualResetEventSlim Finalizing = new(), LetGo = new();
+        public override void streamingStateChanged(StreamingStateChangedEventProxy arg0) { }
+        public override void Dispose() { Finalizing.Set(); LetGo.Wait(); base.Dispose(); }
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    private static IntPtr AbandonedListener() => IStreamingStateChangedListenerProxy.getCPtr(new HeldBackListener()).Handle;
+
+    [Fact]
+    public void StreamingStateChangeForACollectedListenerIsPassedOver()
+    {
+        IntPtr listener = AbandonedListener();
+        GC.Collect();
+        Assert.True(HeldBackListener.Finalizing.Wait(Wait));
+        try
+        {
+            SimulatedRaiseStreamingState(listener, (int)StreamingStateProxy.SS_Streaming);
+        }
+        finally
+        {
+            HeldBackListener.LetGo.Set();
+        }
     }
 
     [Fact]
