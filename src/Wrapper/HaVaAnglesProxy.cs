@@ -135,12 +135,12 @@ public class HaVaAnglesProxy : IDisposable {
   }
 
   /// <summary>
-  /// The returned wrapper does not own its native object, so disposing it never frees that memory.
-  /// A zero pointer from the native call yields null.
+  /// The returned wrapper owns the new native copy, so disposing it frees that memory. A zero
+  /// pointer from the native call yields null.
   /// </summary>
   public HaVaAnglesProxy clone() {
     IntPtr cPtr = BrimetoSsiCommonPINVOKE.HaVaAnglesProxy_clone(swigCPtr);
-    HaVaAnglesProxy ret = (cPtr == IntPtr.Zero) ? null : new HaVaAnglesProxy(cPtr, false);
+    HaVaAnglesProxy ret = (cPtr == IntPtr.Zero) ? null : new HaVaAnglesProxy(cPtr, true);
     if (BrimetoSsiCommonPINVOKE.SWIGPendingException.Pending) throw BrimetoSsiCommonPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

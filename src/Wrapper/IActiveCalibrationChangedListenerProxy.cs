@@ -85,6 +85,8 @@ public class IActiveCalibrationChangedListenerProxy : IDisposable {
     lock(directorMap0) {
       directorMap0.Remove(swigCPtr.Handle);
     }
+    // The entries are gone, so the weak handle is no longer needed.
+    if (_gcHandle.IsAllocated) _gcHandle.Free();
   }
 
   /// <summary>

@@ -86,6 +86,8 @@ public class ICalibrationStateChangedListenerProxy : IDisposable {
 
   private void SwigDirectorDisconnect() {
     lock (directorMap0) { directorMap0.Remove(swigCPtr.Handle); }
+    // The entries are gone, so the weak handle is no longer needed.
+    if (_gcHandle.IsAllocated) _gcHandle.Free();
   }
 
   private bool SwigDerivedClassHasMethod(string methodName, Type[] methodTypes) {

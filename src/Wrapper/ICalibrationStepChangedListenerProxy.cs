@@ -85,6 +85,8 @@ public class ICalibrationStepChangedListenerProxy : IDisposable {
 
   private void SwigDirectorDisconnect() {
     lock (directorMap0) { directorMap0.Remove(swigCPtr.Handle); }
+    // The entries are gone, so the weak handle is no longer needed.
+    if (_gcHandle.IsAllocated) _gcHandle.Free();
   }
 
   private bool SwigDerivedClassHasMethod(string methodName, Type[] methodTypes) {

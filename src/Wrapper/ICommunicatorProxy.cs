@@ -295,6 +295,8 @@ public class ObjCRuntime {
     lock (directorMap8) {
       directorMap8.Remove(swigCPtr.Handle);
     }
+    // The entries are gone, so the weak handle is no longer needed.
+    if (_gcHandle.IsAllocated) _gcHandle.Free();
   }
 
   /// <summary>

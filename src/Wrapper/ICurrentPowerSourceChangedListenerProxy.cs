@@ -115,6 +115,8 @@ public class ICurrentPowerSourceChangedListenerProxy : global::System.IDisposabl
     lock (directorMap0) {
         directorMap0.Remove(swigCPtr.Handle);
     }
+    // The entries are gone, so the weak handle is no longer needed.
+    if (_gcHandle.IsAllocated) _gcHandle.Free();
   }
 
   private bool SwigDerivedClassHasMethod(string methodName, global::System.Type[] methodTypes) {

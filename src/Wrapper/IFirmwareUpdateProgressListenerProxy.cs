@@ -82,6 +82,8 @@ public class IFirmwareUpdateProgressListenerProxy : global::System.IDisposable {
     lock (directorMap0) {
       directorMap0.Remove(swigCPtr.Handle);
     }
+    // The entries are gone, so the weak handle is no longer needed.
+    if (_gcHandle.IsAllocated) _gcHandle.Free();
   }
 
   private bool SwigDerivedClassHasMethod(string methodName, global::System.Type[] methodTypes) {

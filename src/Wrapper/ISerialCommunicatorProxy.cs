@@ -186,6 +186,8 @@ namespace Brimeto.Ssi.DriverProxy.Common.Wrapper {
       lock (directorMap13) directorMap13.Remove(swigCPtr.Handle);
       lock (directorMap14) directorMap14.Remove(swigCPtr.Handle);
       lock (directorMap15) directorMap15.Remove(swigCPtr.Handle);
+      // The entries are gone, so the weak handle is no longer needed.
+      if (_gcHandle.IsAllocated) _gcHandle.Free();
     }
 
     /// <summary>

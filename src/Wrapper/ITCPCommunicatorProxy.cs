@@ -219,6 +219,8 @@ public class ITCPCommunicatorProxy : ICommunicatorProxy {
     lock (directorMap9) { directorMap9.Remove(swigCPtr.Handle); }
 
     lock (directorMap10) { directorMap10.Remove(swigCPtr.Handle); }
+    // The entries are gone, so the weak handle is no longer needed.
+    if (_gcHandle.IsAllocated) _gcHandle.Free();
   }
 
   /// <summary>
