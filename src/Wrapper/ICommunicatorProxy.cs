@@ -333,9 +333,9 @@ public class ObjCRuntime {
 
   /// <summary>
   /// Entry point for calls from native code, which has this callback only for a registered
-  /// override; the lookup throws KeyNotFoundException for a pointer that is not registered. Target is null once the wrapper has been collected, because the handle
-  /// is weak. The lock stays held during the virtual call, so registration and removal on this map
-  /// wait until the call returns.
+  /// override; the lookup throws KeyNotFoundException for a pointer that is not registered. Target
+  /// is null once the wrapper has been collected, because the handle is weak. The lock stays held
+  /// during the virtual call, so registration and removal on this map wait until the call returns.
   /// </summary>
   [ObjCRuntime.MonoPInvokeCallbackAttribute (typeof(SwigDelegateICommunicatorProxy_0))]
   private static bool SwigDirectorconnect(global::System.IntPtr cPtr) {
